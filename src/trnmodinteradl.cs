@@ -5,17 +5,11 @@ using System.Collections.Generic;
 using System.Xml;
 using System.Xml.XPath;
 using System.Security.Cryptography;
-using Norvano.VW.RT.Web.Core;
-using Norvano.VW.RT.Web.Controls;
-using Norvano.VW.RT.State;
-using Norvano.Services.PLF;
-using Norvano.Services.PLF.App;
-using Norvano.VW.RT.AppServer.Global;
-using Norvano.VW.RT.AppServer;
-using Norvano.VW.RT.AppServer.Credential;
-using Norvano.VW.RT.AppServer.Session;
+using Ramco.VW.RT.Web.Core;
+using Ramco.VW.RT.Web.Controls;
+using Ramco.VW.RT.State;
 using System.Web.UI.WebControls;
-using Plf.Norvano.WebCallout.Interface;
+using Plf.Ramco.WebCallout.Interface;
 
 namespace trnmodinter_
 { 
