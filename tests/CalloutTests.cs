@@ -39,8 +39,6 @@ namespace trnmodinter.Tests
         static object Sample(ParameterInfo parameter, object callout)
         {
             Type type = parameter.ParameterType.IsByRef ? parameter.ParameterType.GetElementType() : parameter.ParameterType;
-            XmlDocument doc = new XmlDocument();
-            doc.LoadXml("<screen><tab name=\"main\"/></screen>");
             if (parameter.IsOut) return "unset";
             if (type == typeof(string)) return parameter.Name + " value";
             if (type == typeof(long)) return 3L;
@@ -48,7 +46,12 @@ namespace trnmodinter.Tests
             if (type == typeof(object)) return "context value";
             if (type == typeof(Dictionary<string, object>)) return new Dictionary<string, object> { { "ILBOCode", "main" } };
             if (type == typeof(Hashtable)) return new Hashtable { { "ILBOCode", "main" } };
-            if (type == typeof(XmlNode)) return doc.DocumentElement;
+            if (type == typeof(XmlNode))
+            {
+                XmlDocument doc = new XmlDocument();
+                doc.LoadXml("<screen><tab name=\"main\"/></screen>");
+                return doc.DocumentElement;
+            }
             if (type == typeof(Exception)) return new InvalidOperationException("the stage failed");
             if (type == typeof(IContext)) return callout;
             if (type == typeof(ISessionManager)) return new SessionManager();
