@@ -1318,8 +1318,8 @@ public class trnmodinteradl : IILBO, IContext, IIlboCallOut
 	}
 	
     /// <summary>
-    /// This hook records its failures with PreProcess1's label and code "ILBO0011", not
-    /// PreProcess2's.
+    /// This hook records its failures with PreProcess2's label and code "ILBO0012", as
+    /// the other PreProcess2 stages do.
     /// </summary>
     public bool PreProcess2_After_ExecuteService(ref Dictionary<string, object> htContextItems)
 	{
@@ -1329,7 +1329,7 @@ public class trnmodinteradl : IILBO, IContext, IIlboCallOut
 		}
 		catch (Exception ex)
 		{
-			FillMessageObject("trnmodinteradl : PreProcess1()", "ILBO0011", ex.Message);
+			FillMessageObject("trnmodinteradl : PreProcess2()", "ILBO0012", ex.Message);
 			throw new Exception(ex.Message, ex);
 		}
 	}
@@ -1341,7 +1341,7 @@ public class trnmodinteradl : IILBO, IContext, IIlboCallOut
 		}
 		catch (Exception ex)
 		{
-			FillMessageObject("trnmodinteradl : PreProcess1()", "ILBO0011", ex.Message);
+			FillMessageObject("trnmodinteradl : PreProcess2()", "ILBO0012", ex.Message);
 			throw new Exception(ex.Message, ex);
 		}
 	}
@@ -1427,8 +1427,8 @@ public class trnmodinteradl : IILBO, IContext, IIlboCallOut
 	}
 	
     /// <summary>
-    /// This hook records its failures with PreProcess1's label and code "ILBO0011", not
-    /// PreProcess3's.
+    /// This hook records its failures with PreProcess3's label and code "ILBO0013", as
+    /// the other PreProcess3 stages do.
     /// </summary>
     public bool PreProcess3_After_ExecuteService(ref Dictionary<string, object> htContextItems)
 	{
@@ -1438,7 +1438,7 @@ public class trnmodinteradl : IILBO, IContext, IIlboCallOut
 		}
 		catch (Exception ex)
 		{
-			FillMessageObject("trnmodinteradl : PreProcess1()", "ILBO0011", ex.Message);
+			FillMessageObject("trnmodinteradl : PreProcess3()", "ILBO0013", ex.Message);
 			throw new Exception(ex.Message, ex);
 		}
 	}
@@ -1450,7 +1450,7 @@ public class trnmodinteradl : IILBO, IContext, IIlboCallOut
 		}
 		catch (Exception ex)
 		{
-			FillMessageObject("trnmodinteradl : PreProcess1()", "ILBO0011", ex.Message);
+			FillMessageObject("trnmodinteradl : PreProcess3()", "ILBO0013", ex.Message);
 			throw new Exception(ex.Message, ex);
 		}
 	}

@@ -1415,7 +1415,7 @@ namespace trnmodinter_
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("trnmodinteradl1 : PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("trnmodinteradl1 : PreProcess2()", "ILBO0012", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -1428,7 +1428,7 @@ namespace trnmodinter_
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("trnmodinteradl1 : PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("trnmodinteradl1 : PreProcess2()", "ILBO0012", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -1519,7 +1519,7 @@ namespace trnmodinter_
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("trnmodinteradl1 : PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("trnmodinteradl1 : PreProcess3()", "ILBO0013", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -1532,7 +1532,7 @@ namespace trnmodinter_
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("trnmodinteradl1 : PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("trnmodinteradl1 : PreProcess3()", "ILBO0013", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}

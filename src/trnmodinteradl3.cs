@@ -1497,7 +1497,7 @@ namespace trnmodinter_
             catch (Exception exx)
             {
 
-                FillMessageObject("trnmodinteradl3 : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("trnmodinteradl3 : PreProcess2()", "ILBO0012", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1512,7 +1512,7 @@ namespace trnmodinter_
             catch (Exception exx)
             {
 
-                FillMessageObject("trnmodinteradl3 : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("trnmodinteradl3 : PreProcess2()", "ILBO0012", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1617,7 +1617,7 @@ namespace trnmodinter_
             catch (Exception exx)
             {
 
-                FillMessageObject("trnmodinteradl3 : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("trnmodinteradl3 : PreProcess3()", "ILBO0013", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1632,7 +1632,7 @@ namespace trnmodinter_
             catch (Exception exx)
             {
 
-                FillMessageObject("trnmodinteradl3 : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("trnmodinteradl3 : PreProcess3()", "ILBO0013", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }

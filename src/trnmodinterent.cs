@@ -1328,8 +1328,7 @@ namespace trnmodinter_
 		 
 		/// <summary>
 		/// Runs after the service call of the second step. Its failure message carries the
-		/// PreProcess1 label and code ILBO0011, so a session entry with that code can come from
-		/// either step.
+		/// PreProcess2 label and code ILBO0012, as the other stages of that step do.
 		/// </summary>
 		public bool PreProcess2_After_ExecuteService(ref Dictionary<string, object> htContextItems)
 		{
@@ -1339,7 +1338,7 @@ namespace trnmodinter_
 			}
 			catch (Exception exx)
 			{
-				FillMessageObject("trnmodinterent : PreProcess1()", "ILBO0011", exx.Message);
+				FillMessageObject("trnmodinterent : PreProcess2()", "ILBO0012", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}
@@ -1352,7 +1351,7 @@ namespace trnmodinter_
 			}
 			catch (Exception exx)
 			{
-				FillMessageObject("trnmodinterent : PreProcess1()", "ILBO0011", exx.Message);
+				FillMessageObject("trnmodinterent : PreProcess2()", "ILBO0012", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}
@@ -1436,8 +1435,8 @@ namespace trnmodinter_
 		}
 		 
 		/// <summary>
-		/// Same as the PreProcess2 stage: a failure here is labelled as PreProcess1 with code
-		/// ILBO0011.
+		/// Same as the PreProcess2 stage: a failure here is labelled as PreProcess3 with code
+		/// ILBO0013.
 		/// </summary>
 		public bool PreProcess3_After_ExecuteService(ref Dictionary<string, object> htContextItems)
 		{
@@ -1447,7 +1446,7 @@ namespace trnmodinter_
 			}
 			catch (Exception exx)
 			{
-				FillMessageObject("trnmodinterent : PreProcess1()", "ILBO0011", exx.Message);
+				FillMessageObject("trnmodinterent : PreProcess3()", "ILBO0013", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}
@@ -1460,7 +1459,7 @@ namespace trnmodinter_
 			}
 			catch (Exception exx)
 			{
-				FillMessageObject("trnmodinterent : PreProcess1()", "ILBO0011", exx.Message);
+				FillMessageObject("trnmodinterent : PreProcess3()", "ILBO0013", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}

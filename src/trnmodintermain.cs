@@ -1560,8 +1560,8 @@ public class trnmodintermain : IILBO, IContext, IIlboCallOut
         }
 
         /// <summary>
-        /// The error label and number written here are those of PreProcess1 (ILBO0011), not of
-        /// PreProcess2.
+        /// The error label and number written here are those of PreProcess2 (ILBO0012), as in
+        /// its other stages.
         /// </summary>
         public bool PreProcess2_After_ExecuteService(ref Dictionary<string, object> htContextItems)
         {
@@ -1571,7 +1571,7 @@ public class trnmodintermain : IILBO, IContext, IIlboCallOut
             }
             catch (System.Exception exx)
             {
-                FillMessageObject("trnmodintermain : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("trnmodintermain : PreProcess2()", "ILBO0012", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
@@ -1584,7 +1584,7 @@ public class trnmodintermain : IILBO, IContext, IIlboCallOut
             }
             catch (System.Exception exx)
             {
-                FillMessageObject("trnmodintermain : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("trnmodintermain : PreProcess2()", "ILBO0012", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
@@ -1671,7 +1671,7 @@ public class trnmodintermain : IILBO, IContext, IIlboCallOut
         }
 
         /// <summary>
-        /// The error label and number written here are those of PreProcess1 (ILBO0011).
+        /// The error label and number written here are those of PreProcess3 (ILBO0013).
         /// </summary>
         public bool PreProcess3_After_ExecuteService(ref Dictionary<string, object> htContextItems)
         {
@@ -1681,7 +1681,7 @@ public class trnmodintermain : IILBO, IContext, IIlboCallOut
             }
             catch (System.Exception exx)
             {
-                FillMessageObject("trnmodintermain : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("trnmodintermain : PreProcess3()", "ILBO0013", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
@@ -1694,7 +1694,7 @@ public class trnmodintermain : IILBO, IContext, IIlboCallOut
             }
             catch (System.Exception exx)
             {
-                FillMessageObject("trnmodintermain : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("trnmodintermain : PreProcess3()", "ILBO0013", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
