@@ -2149,7 +2149,7 @@ public class trnmodintermain : IILBO, IContext, IIlboCallOut
                 // The empty catch below absorbs that, so an error report can be lost without a
                 // trace rather than replacing the error being reported.
                 ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-                IMsg = (IMessage)ISManager.GetMessageObject();
+                IMsg = ISManager.GetMessageObject();
                 // The message is filed under the caller's error number and method label, with an
                 // empty fourth argument and the fixed value "5". Every error path in this class
                 // funnels through this one call, so changing these arguments changes how all of
