@@ -2101,9 +2101,9 @@ namespace trnmodinter_
         /********************************************************
         Method Name     : FillMessageObject
         Purpose         : This method is used to fill the error messages that occur in Backoffice
-        Parameters      : sParameter1 - Method Name
-                          sParameter2 - Error Number
-                          sParameter3 - Actual Error message
+        Parameters      : sMethod - Method Name
+                          sErrNumber - Error Number
+                          sErrMessage - Actual Error message
         Return          : None
         ********************************************************/
         public void FillMessageObject(string sMethod, string sErrNumber, string sErrMessage) /*SRWSEBM122721,ATP - 220134*/
@@ -2113,8 +2113,8 @@ namespace trnmodinter_
                 // If there is no HttpContext, no session, or no entry under this key, an exception
                 // is raised here. The catch below swallows it.
                 Ramco.VW.RT.Web.Core.ISessionManager iSessMngr = (Ramco.VW.RT.Web.Core.ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
-                Ramco.VW.RT.Web.Core.IMessage iMsg1 = iSessMngr.GetMessageObject();
-                iMsg1.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+                Ramco.VW.RT.Web.Core.IMessage iMsg = iSessMngr.GetMessageObject();
+                iMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
             catch (Exception)
             {
